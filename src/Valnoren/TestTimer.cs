@@ -7,7 +7,7 @@ internal sealed class _SmallBasicProgram
     private static Primitive lineNumber;
 
     [STAThread]
-    internal static void _Main()
+    internal static void Main()
     {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         Microsoft.SmallBasic.Library.GraphicsWindow.Height = (Primitive)500d;
