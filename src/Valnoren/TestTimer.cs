@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using System;
 using Microsoft.SmallBasic.Library;
 
